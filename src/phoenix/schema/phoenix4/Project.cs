@@ -12,6 +12,8 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 		{
 			public partial class ir
 			{
+				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
+				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
 				public partial class ja
 				{
 					/// <summary>
@@ -49,6 +51,12 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                             this.horizontalAlign = value;
                         }
                     }
+
+                        [global::jakarta.xml.bind.annotation.XmlAttributeAttribute(Name="vertical_align")]
+                        protected internal string verticalAlign;
+
+                        [global::jakarta.xml.bind.annotation.XmlAttributeAttribute(Name="horizontal_align")]
+                        protected internal string horizontalAlign;
 
 					/// <summary>
 					/// With FIELD access, JAXB reads and writes the annotated fields, not these
