@@ -1,8 +1,9 @@
 using System;
 using net.sf.mpxj.phoenix.schema.phoenix4;
+using net.sf.mpxj.primavera;
 
-// Runs attribute text through the adapters both ways, as the XML binding runtime does, then binds
-// one Phoenix settings element.
+// Runs attribute text through the adapters both ways, as the XML binding runtime does, binds one
+// Phoenix settings element, then writes a small project to the XER file named on the command line.
 object minutes = new net.sf.mpxj.conceptdraw.schema.Adapter16().unmarshal("7.5");
 Console.WriteLine($"ConceptDraw hours 7.5 -> {minutes} minutes -> \"{new net.sf.mpxj.conceptdraw.schema.Adapter16().marshal(minutes)}\" hours");
 object day = new net.sf.mpxj.conceptdraw.schema.Adapter14().unmarshal("1");
@@ -14,3 +15,10 @@ Console.WriteLine($"MSPDI percent complete 42.6 -> {percent}");
 
 Project.iq.ir.je currency = Binder.Bind<Project.iq.ir.je>("<currency symbol=\"$\" position=\"0\" digits=\"2\" thousands=\",\" decimal=\".\"/>");
 Console.WriteLine($"Phoenix currency: symbol {currency.Symbol}, position {currency.Position}, digits {currency.Digits}, thousands '{currency.Thousands}', decimal '{currency.Decimal}'");
+
+if (args.Length > 0)
+{
+    new PrimaveraXERFileWriter().write(ExampleProject.Build(), args[0]);
+    Console.WriteLine($"Wrote {args[0]}:");
+    Console.WriteLine(System.IO.File.ReadAllText(args[0]));
+}

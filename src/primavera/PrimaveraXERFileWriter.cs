@@ -1,15 +1,9 @@
 using IKVM.Attributes;
-using IKVM.Runtime;
-using java.beans;
 using java.lang;
-using java.sql;
-using java.text;
 using java.time;
-using java.time.temporal;
 using java.util;
 using java.util.function;
 using java.util.stream;
-using javax.xml.datatype;
 using net.sf.mpxj;
 using net.sf.mpxj.common;
 using net.sf.mpxj.writer;

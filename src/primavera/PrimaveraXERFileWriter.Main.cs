@@ -1,0 +1,366 @@
+using System.Globalization;
+using System.Text;
+using IKVM.Attributes;
+using java.io;
+using java.lang;
+using java.time;
+using java.time.format;
+using java.util;
+using java.util.function;
+using java.util.stream;
+using net.sf.mpxj.common;
+
+namespace net.sf.mpxj.primavera
+{
+    /// <summary>
+    /// Writes a project to a tab-separated XER file: a header line, then each table as its name,
+    /// its columns and one line a row, then an end line.
+    /// </summary>
+    public partial class PrimaveraXERFileWriter
+    {
+        private static readonly string[] PROJECT_COLUMNS = { "proj_id", "proj_short_name" };
+        private static readonly string[] PCATTYPE_COLUMNS = { "proj_catg_type_id", "seq_num", "proj_catg_type" };
+        private static readonly string[] PCATVAL_COLUMNS = { "proj_catg_id", "proj_catg_type_id", "seq_num", "proj_catg_short_name", "proj_catg_name" };
+        private static readonly string[] PROJPCAT_COLUMNS = { "proj_id", "proj_catg_type_id", "proj_catg_id" };
+        private static readonly string[] MEMOTYPE_COLUMNS = { "memo_type_id", "seq_num", "memo_type" };
+        private static readonly string[] RSRC_COLUMNS = { "rsrc_id", "rsrc_name" };
+        private static readonly string[] TASK_COLUMNS = { "task_id", "proj_id", "task_name" };
+        private static readonly string[] ACTVTYPE_COLUMNS = { "actv_code_type_id", "seq_num", "actv_code_type" };
+        private static readonly string[] ACTVCODE_COLUMNS = { "actv_code_id", "actv_code_type_id", "seq_num", "short_name", "actv_code_name" };
+        private static readonly string[] TASKACTV_COLUMNS = { "task_id", "actv_code_type_id", "actv_code_id", "proj_id" };
+        private static readonly string[] UDFTYPE_COLUMNS = { "udf_type_id", "table_name", "udf_type_label", "logical_data_type" };
+        private static readonly string[] UDFVALUE_COLUMNS = { "udf_type_id", "fk_id", "proj_id", "udf_date", "udf_number", "udf_text" };
+        private static readonly DateTimeFormatter DATE_FORMAT = DateTimeFormatter.ofPattern("yyyy-MM-dd HH:mm");
+
+        private OutputStream m_stream;
+        private Integer m_projectID;
+
+        [Throws("java.io.IOException")]
+        public override void write(ProjectFile projectFile, OutputStream stream)
+        {
+            m_stream = stream;
+            ProjectProperties properties = projectFile.ProjectProperties;
+            m_projectID = properties.UniqueID;
+            writeLine("ERMHDR\t19.12\t" + LocalDate.now() + "\tProject\tadmin\tadmin\tdbxDatabaseNoName\tProject Management\tUSD");
+
+            writeTable("PROJECT", PROJECT_COLUMNS);
+            Stream.of(row(PROJECT_COLUMNS, m_projectID, properties.Name)).forEach(new api(this));
+
+            writeTable("PCATTYPE", PCATTYPE_COLUMNS);
+            projectFile.ProjectCodes.stream().sorted(Comparator.comparing(new apn())).forEach(new apo(this));
+
+            writeTable("PCATVAL", PCATVAL_COLUMNS);
+            projectFile.ProjectCodes.stream().flatMap(new app()).sorted(Comparator.comparing(new aps()).thenComparing(new apq())).forEach(new apr(this));
+
+            writeTable("PROJPCAT", PROJPCAT_COLUMNS);
+            properties.ProjectCodeValues.values().stream().map(new apt(this, m_projectID)).forEach(new apu(this));
+
+            writeTable("MEMOTYPE", MEMOTYPE_COLUMNS);
+            projectFile.NotesTopics.stream().sorted(Comparator.comparing(new apg())).forEach(new aph(this));
+
+            writeTable("RSRC", RSRC_COLUMNS);
+            projectFile.Resources.stream().map(new apk(this)).forEach(new apl(this));
+
+            writeTable("TASK", TASK_COLUMNS);
+            List taskRows = new ArrayList();
+            foreach (Task task in projectFile.Tasks)
+            {
+                taskRows.add(row(TASK_COLUMNS, task.UniqueID, m_projectID, task.Name));
+            }
+            taskRows.forEach(new apj(this));
+
+            writeTable("ACTVTYPE", ACTVTYPE_COLUMNS);
+            projectFile.ActivityCodes.stream().sorted(Comparator.comparing(new aof())).forEach(new aog(this));
+
+            writeTable("ACTVCODE", ACTVCODE_COLUMNS);
+            projectFile.ActivityCodes.stream().map(new aoh()).flatMap(new apv()).sorted(Comparator.comparing(new aoi())).forEach(new aoj(this));
+
+            writeTable("TASKACTV", TASKACTV_COLUMNS);
+            ((Map)projectFile.Tasks.stream().collect(Collectors.toMap(new aok(), new aol(), new aom(), new aon()))).forEach(new aoo(this));
+
+            writeTable("UDFTYPE", UDFTYPE_COLUMNS);
+            projectFile.UserDefinedFields.stream().map(new aoq(this)).sorted(Comparator.comparing(new aor())).forEach(new aos(this));
+
+            writeTable("UDFVALUE", UDFVALUE_COLUMNS);
+            List fields = projectFile.UserDefinedFields;
+            Stream rows = Stream.concat(projectFile.Tasks.stream().flatMap(new aox(this, (Set)fields.stream().filter(new aow()).collect(Collectors.toSet()), m_projectID)),
+                projectFile.Tasks.stream().flatMap(new aoz(this, (Set)fields.stream().filter(new aoy()).collect(Collectors.toSet()), m_projectID)));
+            rows = Stream.concat(rows, projectFile.Resources.stream().flatMap(new apb(this, (Set)fields.stream().filter(new apa()).collect(Collectors.toSet()))));
+            rows = Stream.concat(rows, projectFile.ResourceAssignments.stream().flatMap(new apd(this, (Set)fields.stream().filter(new apc()).collect(Collectors.toSet()), m_projectID)));
+            rows = Stream.concat(rows, fields.stream().filter(new ape()).map(new apf(this, m_projectID, m_projectID, properties)));
+            rows.filter(((Predicate)new aot()).negate()).sorted(new aou()).forEach(new aov(this));
+
+            writeLine("%E");
+            stream.flush();
+        }
+
+        private void writeLine(string text)
+        {
+            m_stream.write(Encoding.UTF8.GetBytes(text + "\r\n"));
+        }
+
+        private void writeTable(string name, string[] columns)
+        {
+            writeLine("%T\t" + name);
+            writeLine("%F\t" + string.Join("\t", columns));
+        }
+
+        private void writeRow(Map row)
+        {
+            writeLine("%R\t" + row.entrySet().stream().map(new apm()).collect(Collectors.joining("\t")));
+        }
+
+        /// <summary>A row: each column name mapped to its value, in the order of the columns.</summary>
+        private static Map row(string[] columns, params object[] values)
+        {
+            Map result = new LinkedHashMap();
+            for (int index = 0; index < columns.Length; index++)
+            {
+                result.put(columns[index], values[index]);
+            }
+            return result;
+        }
+
+        private void hyp(ActivityCode code)
+        {
+            writeRow(row(ACTVTYPE_COLUMNS, code.UniqueID, code.Sequence, code.Name));
+        }
+
+        private void hyq(ActivityCodeValue value)
+        {
+            writeRow(row(ACTVCODE_COLUMNS, value.UniqueID, value.ParentCodeUniqueID, value.Sequence, value.Name, value.Description));
+        }
+
+        private static Task hyr(Task task)
+        {
+            return task;
+        }
+
+        private static Map hys(Map first, Map second)
+        {
+            return first;
+        }
+
+        private void writeActivityCodeAssignments(Task task, Map values)
+        {
+            values.values().forEach(new aop(this, task));
+        }
+
+        private void hyt(Task task, ActivityCodeValue value)
+        {
+            writeRow(row(TASKACTV_COLUMNS, task.UniqueID, value.ParentCodeUniqueID, value.UniqueID, m_projectID));
+        }
+
+        private Pair hyu(FieldType field)
+        {
+            return new Pair(field, field.FieldTypeClass switch
+            {
+                FieldTypeClass.TASK => "TASK",
+                FieldTypeClass.WBS => "PROJWBS",
+                FieldTypeClass.RESOURCE => "RSRC",
+                FieldTypeClass.ASSIGNMENT => "TASKRSRC",
+                _ => "PROJECT"
+            });
+        }
+
+        private static Integer hyv(Pair pair)
+        {
+            return ((FieldType)pair.First).UniqueID;
+        }
+
+        private void hyw(Pair pair)
+        {
+            FieldType field = (FieldType)pair.First;
+            string dataType = field.DataType switch
+            {
+                DataType.STRING => "FT_TEXT",
+                DataType.NUMERIC => "FT_FLOAT_2_DECIMALS",
+                _ => "FT_START_DATE"
+            };
+            writeRow(row(UDFTYPE_COLUMNS, field.UniqueID, pair.Second, field.Name, dataType));
+        }
+
+        /// <summary>Orders UDFVALUE rows by field, then by the entity that holds the value.</summary>
+        private static int hyx(Map first, Map second)
+        {
+            int result = ((Integer)first.get("udf_type_id")).compareTo(second.get("udf_type_id"));
+            return result != 0 ? result : ((Integer)first.get("fk_id")).compareTo(second.get("fk_id"));
+        }
+
+        private void hyy(Map row)
+        {
+            writeRow(row);
+        }
+
+        private static bool hyz(FieldType field)
+        {
+            return field.FieldTypeClass == FieldTypeClass.TASK;
+        }
+
+        private Stream hza(Set fields, Integer projectID, Task task)
+        {
+            return task.Summary ? Stream.empty() : fields.stream().map(new apf(this, task.UniqueID, projectID, task));
+        }
+
+        private static bool hzb(FieldType field)
+        {
+            return field.FieldTypeClass == FieldTypeClass.WBS;
+        }
+
+        private Stream hzc(Set fields, Integer projectID, Task task)
+        {
+            return task.Summary ? fields.stream().map(new apf(this, task.UniqueID, projectID, task)) : Stream.empty();
+        }
+
+        private static bool hzd(FieldType field)
+        {
+            return field.FieldTypeClass == FieldTypeClass.RESOURCE;
+        }
+
+        private Stream hze(Set fields, Resource resource)
+        {
+            return fields.stream().map(new apf(this, resource.UniqueID, null, resource));
+        }
+
+        private static bool hzf(FieldType field)
+        {
+            return field.FieldTypeClass == FieldTypeClass.ASSIGNMENT;
+        }
+
+        private Stream hzg(Set fields, Integer projectID, ResourceAssignment assignment)
+        {
+            return fields.stream().map(new apf(this, assignment.UniqueID, projectID, assignment));
+        }
+
+        private static bool hzh(FieldType field)
+        {
+            return field.FieldTypeClass == FieldTypeClass.PROJECT;
+        }
+
+        /// <summary>The UDFVALUE row for one field of one entity, or null where it holds no value.</summary>
+        private Map hzi(Integer foreignID, Integer projectID, FieldContainer container, FieldType field)
+        {
+            object value = container.get(field);
+            if (value == null)
+            {
+                return null;
+            }
+            DataType type = field.DataType;
+            return row(UDFVALUE_COLUMNS, field.UniqueID, foreignID, projectID, type == DataType.DATE ? value : null, type == DataType.NUMERIC ? value : null, type == DataType.STRING ? value : null);
+        }
+
+        private void hzj(NotesTopic topic)
+        {
+            writeRow(row(MEMOTYPE_COLUMNS, topic.UniqueID, topic.Sequence, topic.Name));
+        }
+
+        private void hzk(Map row)
+        {
+            writeRow(row);
+        }
+
+        private void hzl(Map row)
+        {
+            writeRow(row);
+        }
+
+        private Map hzm(Resource resource)
+        {
+            return row(RSRC_COLUMNS, resource.UniqueID, resource.Name);
+        }
+
+        private void hzn(Map row)
+        {
+            writeRow(row);
+        }
+
+        /// <summary>
+        /// The text written for a value: empty for null, a number as a plain decimal with no
+        /// exponent, a date as yyyy-MM-dd HH:mm, and anything else as its text.
+        /// </summary>
+        private static string hzo(Map.Entry entry)
+        {
+            object value = entry.getValue();
+            if (value == null)
+            {
+                return "";
+            }
+            if (value is Number number)
+            {
+                return number.doubleValue().ToString("0.###############", CultureInfo.InvariantCulture);
+            }
+            return value is LocalDateTime ? DATE_FORMAT.format(value) : value.ToString();
+        }
+
+        private void hzp(ProjectCode code)
+        {
+            writeRow(row(PCATTYPE_COLUMNS, code.UniqueID, code.Sequence, code.Name));
+        }
+
+        private static Stream hzq(ProjectCode code)
+        {
+            return code.Values.stream();
+        }
+
+        private void hzr(ProjectCodeValue value)
+        {
+            writeRow(row(PCATVAL_COLUMNS, value.UniqueID, value.ParentCodeUniqueID, value.Sequence, value.Name, value.Description));
+        }
+
+        private Map hzs(Integer projectID, ProjectCodeValue value)
+        {
+            return row(PROJPCAT_COLUMNS, projectID, value.ParentCodeUniqueID, value.UniqueID);
+        }
+
+        private void hzt(Map row)
+        {
+            writeRow(row);
+        }
+
+        [Implements(new[] { "java.util.function.Function" })]
+        private sealed partial class aof
+        {
+            internal aof()
+            {
+            }
+        }
+
+        private sealed partial class apu
+        {
+            [HideFromJava]
+            Consumer Consumer.andThen(Consumer after)
+            {
+                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+            }
+        }
+
+        /// <summary>
+        /// Maps a list to a Stream of its elements, to flatten the lists of values.
+        /// </summary>
+        [Implements(new[] { "java.util.function.Function" })]
+        private sealed class apv : Function
+        {
+            internal apv()
+            {
+            }
+
+            [HideFromJava]
+            public object apply(object value)
+            {
+                return ((List)value).stream();
+            }
+
+            [HideFromJava]
+            Function Function.compose(Function before)
+            {
+                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+            }
+
+            [HideFromJava]
+            Function Function.andThen(Function after)
+            {
+                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+            }
+        }
+    }
+}
