@@ -109,7 +109,7 @@ namespace java.util
 
     public abstract class AbstractCollection : Collection
     {
-        protected readonly ICollection<object> items;
+        private readonly ICollection<object> items;
 
         protected AbstractCollection(ICollection<object> items)
         {
