@@ -38,44 +38,44 @@ namespace java.util
 
         bool equals(object other) => java.lang.Object.instancehelper_equals(this, other);
 
-        Comparator reversed() => __n0fc25931f46fc65a052dbe47(this);
+        Comparator reversed() => reversed(this);
 
-        Comparator thenComparing(Comparator other) => __n992a14a2cb15bee3f22bad92(this, other);
+        Comparator thenComparing(Comparator other) => thenComparing(this, other);
 
-        Comparator thenComparing(Function keyExtractor, Comparator keyComparator) => __n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
+        Comparator thenComparing(Function keyExtractor, Comparator keyComparator) => thenComparing(this, keyExtractor, keyComparator);
 
-        Comparator thenComparing(Function keyExtractor) => __n992a14a2cb15bee3f22bad92(this, keyExtractor);
+        Comparator thenComparing(Function keyExtractor) => thenComparing(this, keyExtractor);
 
-        Comparator thenComparingInt(ToIntFunction keyExtractor) => __nb04b953c84fde04b7646fdaf(this, keyExtractor);
+        Comparator thenComparingInt(ToIntFunction keyExtractor) => thenComparingInt(this, keyExtractor);
 
-        Comparator thenComparingLong(ToLongFunction keyExtractor) => __na9863834c1fecd6e3862a9ac(this, keyExtractor);
+        Comparator thenComparingLong(ToLongFunction keyExtractor) => thenComparingLong(this, keyExtractor);
 
-        Comparator thenComparingDouble(ToDoubleFunction keyExtractor) => __nf585929e0bbd59de4c59f838(this, keyExtractor);
+        Comparator thenComparingDouble(ToDoubleFunction keyExtractor) => thenComparingDouble(this, keyExtractor);
 
         /// <summary>Orders by the Comparable key that keyExtractor takes from each element.</summary>
         static Comparator comparing(Function keyExtractor) => new Lambda((a, b) => ((java.lang.Comparable)keyExtractor.apply(a)).compareTo(keyExtractor.apply(b)));
 
-        static Comparator __n0fc25931f46fc65a052dbe47(Comparator self) => new Lambda((a, b) => self.compare(b, a));
+        static Comparator reversed(Comparator self) => new Lambda((a, b) => self.compare(b, a));
 
-        static Comparator __n992a14a2cb15bee3f22bad92(Comparator self, Comparator other) => new Lambda((a, b) =>
+        static Comparator thenComparing(Comparator self, Comparator other) => new Lambda((a, b) =>
         {
             int result = self.compare(a, b);
             return result != 0 ? result : other.compare(a, b);
         });
 
-        static Comparator __n992a14a2cb15bee3f22bad92(Comparator self, Function keyExtractor, Comparator keyComparator) =>
-            __n992a14a2cb15bee3f22bad92(self, new Lambda((a, b) => keyComparator.compare(keyExtractor.apply(a), keyExtractor.apply(b))));
+        static Comparator thenComparing(Comparator self, Function keyExtractor, Comparator keyComparator) =>
+            thenComparing(self, new Lambda((a, b) => keyComparator.compare(keyExtractor.apply(a), keyExtractor.apply(b))));
 
-        static Comparator __n992a14a2cb15bee3f22bad92(Comparator self, Function keyExtractor) => __n992a14a2cb15bee3f22bad92(self, comparing(keyExtractor));
+        static Comparator thenComparing(Comparator self, Function keyExtractor) => thenComparing(self, comparing(keyExtractor));
 
-        static Comparator __nb04b953c84fde04b7646fdaf(Comparator self, ToIntFunction keyExtractor) =>
-            __n992a14a2cb15bee3f22bad92(self, new Lambda((a, b) => keyExtractor.applyAsInt(a).CompareTo(keyExtractor.applyAsInt(b))));
+        static Comparator thenComparingInt(Comparator self, ToIntFunction keyExtractor) =>
+            thenComparing(self, new Lambda((a, b) => keyExtractor.applyAsInt(a).CompareTo(keyExtractor.applyAsInt(b))));
 
-        static Comparator __na9863834c1fecd6e3862a9ac(Comparator self, ToLongFunction keyExtractor) =>
-            __n992a14a2cb15bee3f22bad92(self, new Lambda((a, b) => keyExtractor.applyAsLong(a).CompareTo(keyExtractor.applyAsLong(b))));
+        static Comparator thenComparingLong(Comparator self, ToLongFunction keyExtractor) =>
+            thenComparing(self, new Lambda((a, b) => keyExtractor.applyAsLong(a).CompareTo(keyExtractor.applyAsLong(b))));
 
-        static Comparator __nf585929e0bbd59de4c59f838(Comparator self, ToDoubleFunction keyExtractor) =>
-            __n992a14a2cb15bee3f22bad92(self, new Lambda((a, b) => keyExtractor.applyAsDouble(a).CompareTo(keyExtractor.applyAsDouble(b))));
+        static Comparator thenComparingDouble(Comparator self, ToDoubleFunction keyExtractor) =>
+            thenComparing(self, new Lambda((a, b) => keyExtractor.applyAsDouble(a).CompareTo(keyExtractor.applyAsDouble(b))));
 
         private sealed class Lambda : Comparator
         {

@@ -1,5 +1,5 @@
 // Stand-in for java.util.function: the functional interfaces, each with its Java default methods
-// and the static helpers (named as the Java-to-.NET compiler names them) that do their work.
+// and, under the same name, the static helpers that do their work, taking the instance first.
 using System;
 
 namespace java.util.function
@@ -8,13 +8,13 @@ namespace java.util.function
     {
         object apply(object value);
 
-        Function compose(Function before) => __n67dba47f1395bfb0dcac5b18(this, before);
+        Function compose(Function before) => compose(this, before);
 
-        Function andThen(Function after) => __n371e0bbe69d3da72c8a9571a(this, after);
+        Function andThen(Function after) => andThen(this, after);
 
-        static Function __n67dba47f1395bfb0dcac5b18(Function self, Function before) => new Lambda(value => self.apply(before.apply(value)));
+        static Function compose(Function self, Function before) => new Lambda(value => self.apply(before.apply(value)));
 
-        static Function __n371e0bbe69d3da72c8a9571a(Function self, Function after) => new Lambda(value => after.apply(self.apply(value)));
+        static Function andThen(Function self, Function after) => new Lambda(value => after.apply(self.apply(value)));
 
         private sealed class Lambda : Function
         {
@@ -33,9 +33,9 @@ namespace java.util.function
     {
         object apply(object first, object second);
 
-        BiFunction andThen(Function after) => __n371e0bbe69d3da72c8a9571a(this, after);
+        BiFunction andThen(Function after) => andThen(this, after);
 
-        static BiFunction __n371e0bbe69d3da72c8a9571a(BiFunction self, Function after) => new Lambda((first, second) => after.apply(self.apply(first, second)));
+        static BiFunction andThen(BiFunction self, Function after) => new Lambda((first, second) => after.apply(self.apply(first, second)));
 
         private sealed class Lambda : BiFunction
         {
@@ -58,9 +58,9 @@ namespace java.util.function
     {
         void accept(object value);
 
-        Consumer andThen(Consumer after) => __n371e0bbe69d3da72c8a9571a(this, after);
+        Consumer andThen(Consumer after) => andThen(this, after);
 
-        static Consumer __n371e0bbe69d3da72c8a9571a(Consumer self, Consumer after) => new Lambda(value =>
+        static Consumer andThen(Consumer self, Consumer after) => new Lambda(value =>
         {
             self.accept(value);
             after.accept(value);
@@ -83,9 +83,9 @@ namespace java.util.function
     {
         void accept(object first, object second);
 
-        BiConsumer andThen(BiConsumer after) => __n371e0bbe69d3da72c8a9571a(this, after);
+        BiConsumer andThen(BiConsumer after) => andThen(this, after);
 
-        static BiConsumer __n371e0bbe69d3da72c8a9571a(BiConsumer self, BiConsumer after) => new Lambda((first, second) =>
+        static BiConsumer andThen(BiConsumer self, BiConsumer after) => new Lambda((first, second) =>
         {
             self.accept(first, second);
             after.accept(first, second);
@@ -113,17 +113,17 @@ namespace java.util.function
     {
         bool test(object value);
 
-        Predicate and(Predicate other) => __n25bf7eae7cd432260432898c(this, other);
+        Predicate and(Predicate other) => and(this, other);
 
-        Predicate negate() => __nb80c15481f5b7b3aabb3d495(this);
+        Predicate negate() => negate(this);
 
-        Predicate or(Predicate other) => __n5ac97d0c1e6e613eb5ff74ff(this, other);
+        Predicate or(Predicate other) => or(this, other);
 
-        static Predicate __n25bf7eae7cd432260432898c(Predicate self, Predicate other) => new Lambda(value => self.test(value) && other.test(value));
+        static Predicate and(Predicate self, Predicate other) => new Lambda(value => self.test(value) && other.test(value));
 
-        static Predicate __nb80c15481f5b7b3aabb3d495(Predicate self) => new Lambda(value => !self.test(value));
+        static Predicate negate(Predicate self) => new Lambda(value => !self.test(value));
 
-        static Predicate __n5ac97d0c1e6e613eb5ff74ff(Predicate self, Predicate other) => new Lambda(value => self.test(value) || other.test(value));
+        static Predicate or(Predicate self, Predicate other) => new Lambda(value => self.test(value) || other.test(value));
 
         private sealed class Lambda : Predicate
         {

@@ -330,7 +330,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -353,13 +353,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
     }

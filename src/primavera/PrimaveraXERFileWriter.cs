@@ -33,13 +33,13 @@ namespace net.sf.mpxj.primavera
                 // andThen are routed to the interface's shared default bodies. Every callback
                 // below forwards the same way for its own interface, whether Consumer, BiFunction,
                 // Predicate or Comparator.
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -69,7 +69,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -92,13 +92,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -121,13 +121,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -153,7 +153,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -177,13 +177,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -206,13 +206,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -237,7 +237,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             BiFunction BiFunction.andThen(Function after)
             {
-                return BiFunction.__n371e0bbe69d3da72c8a9571a((BiFunction)(object)this, after);
+                return BiFunction.andThen(this, after);
             }
         }
 
@@ -285,7 +285,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             BiConsumer BiConsumer.andThen(BiConsumer after)
             {
-                return BiConsumer.__n371e0bbe69d3da72c8a9571a((BiConsumer)(object)this, after);
+                return BiConsumer.andThen(this, after);
             }
         }
 
@@ -317,7 +317,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -344,13 +344,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -373,13 +373,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -405,7 +405,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -424,25 +424,25 @@ namespace net.sf.mpxj.primavera
             {
                 // Casting null to Map succeeds, so a null element tests true. A non-null element
                 // that is not a Map throws at the cast instead of testing false.
-                return Objects.isNull((object)(Map)value);
+                return Objects.isNull((Map)value);
             }
 
             [HideFromJava]
             Predicate Predicate.and(Predicate other)
             {
-                return Predicate.__n25bf7eae7cd432260432898c((Predicate)(object)this, other);
+                return Predicate.and(this, other);
             }
 
             [HideFromJava]
             Predicate Predicate.negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495((Predicate)(object)this);
+                return Predicate.negate(this);
             }
 
             [HideFromJava]
             Predicate Predicate.or(Predicate other)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff((Predicate)(object)this, other);
+                return Predicate.or(this, other);
             }
         }
 
@@ -469,7 +469,7 @@ namespace net.sf.mpxj.primavera
             {
                 // The thenComparing variants consult their extra key only when hyx returns zero
                 // for the pair.
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)(object)this, other);
+                return Comparator.thenComparing(this, other);
             }
 
             [HideFromJava]
@@ -477,43 +477,43 @@ namespace net.sf.mpxj.primavera
             {
                 // Equality is the plain Object identity check, so two separate instances of this
                 // comparator never compare equal.
-                return Object.instancehelper_equals((object)(Comparator)this, other);
+                return Object.instancehelper_equals(this, other);
             }
 
             [HideFromJava]
             Comparator Comparator.reversed()
             {
-                return Comparator.__n0fc25931f46fc65a052dbe47((Comparator)(object)this);
+                return Comparator.reversed(this);
             }
 
             [HideFromJava]
             Comparator Comparator.thenComparing(Function keyExtractor, Comparator keyComparator)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)(object)this, keyExtractor, keyComparator);
+                return Comparator.thenComparing(this, keyExtractor, keyComparator);
             }
 
             [HideFromJava]
             Comparator Comparator.thenComparing(Function keyExtractor)
             {
-                return Comparator.__n992a14a2cb15bee3f22bad92((Comparator)(object)this, keyExtractor);
+                return Comparator.thenComparing(this, keyExtractor);
             }
 
             [HideFromJava]
             Comparator Comparator.thenComparingInt(ToIntFunction keyExtractor)
             {
-                return Comparator.__nb04b953c84fde04b7646fdaf((Comparator)(object)this, keyExtractor);
+                return Comparator.thenComparingInt(this, keyExtractor);
             }
 
             [HideFromJava]
             Comparator Comparator.thenComparingLong(ToLongFunction keyExtractor)
             {
-                return Comparator.__na9863834c1fecd6e3862a9ac((Comparator)(object)this, keyExtractor);
+                return Comparator.thenComparingLong(this, keyExtractor);
             }
 
             [HideFromJava]
             Comparator Comparator.thenComparingDouble(ToDoubleFunction keyExtractor)
             {
-                return Comparator.__nf585929e0bbd59de4c59f838((Comparator)(object)this, keyExtractor);
+                return Comparator.thenComparingDouble(this, keyExtractor);
             }
         }
 
@@ -539,7 +539,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -562,19 +562,19 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Predicate Predicate.and(Predicate other)
             {
-                return Predicate.__n25bf7eae7cd432260432898c((Predicate)(object)this, other);
+                return Predicate.and(this, other);
             }
 
             [HideFromJava]
             Predicate Predicate.negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495((Predicate)(object)this);
+                return Predicate.negate(this);
             }
 
             [HideFromJava]
             Predicate Predicate.or(Predicate other)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff((Predicate)(object)this, other);
+                return Predicate.or(this, other);
             }
         }
 
@@ -610,13 +610,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -639,19 +639,19 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Predicate Predicate.and(Predicate other)
             {
-                return Predicate.__n25bf7eae7cd432260432898c((Predicate)(object)this, other);
+                return Predicate.and(this, other);
             }
 
             [HideFromJava]
             Predicate Predicate.negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495((Predicate)(object)this);
+                return Predicate.negate(this);
             }
 
             [HideFromJava]
             Predicate Predicate.or(Predicate other)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff((Predicate)(object)this, other);
+                return Predicate.or(this, other);
             }
         }
 
@@ -683,13 +683,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -712,19 +712,19 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Predicate Predicate.and(Predicate other)
             {
-                return Predicate.__n25bf7eae7cd432260432898c((Predicate)(object)this, other);
+                return Predicate.and(this, other);
             }
 
             [HideFromJava]
             Predicate Predicate.negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495((Predicate)(object)this);
+                return Predicate.negate(this);
             }
 
             [HideFromJava]
             Predicate Predicate.or(Predicate other)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff((Predicate)(object)this, other);
+                return Predicate.or(this, other);
             }
         }
 
@@ -753,13 +753,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -782,19 +782,19 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Predicate Predicate.and(Predicate other)
             {
-                return Predicate.__n25bf7eae7cd432260432898c((Predicate)(object)this, other);
+                return Predicate.and(this, other);
             }
 
             [HideFromJava]
             Predicate Predicate.negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495((Predicate)(object)this);
+                return Predicate.negate(this);
             }
 
             [HideFromJava]
             Predicate Predicate.or(Predicate other)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff((Predicate)(object)this, other);
+                return Predicate.or(this, other);
             }
         }
 
@@ -827,13 +827,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -856,19 +856,19 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Predicate Predicate.and(Predicate other)
             {
-                return Predicate.__n25bf7eae7cd432260432898c((Predicate)(object)this, other);
+                return Predicate.and(this, other);
             }
 
             [HideFromJava]
             Predicate Predicate.negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495((Predicate)(object)this);
+                return Predicate.negate(this);
             }
 
             [HideFromJava]
             Predicate Predicate.or(Predicate other)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff((Predicate)(object)this, other);
+                return Predicate.or(this, other);
             }
         }
 
@@ -906,13 +906,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -935,13 +935,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -967,7 +967,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -993,7 +993,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -1019,7 +1019,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -1045,13 +1045,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -1077,7 +1077,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -1100,13 +1100,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -1129,13 +1129,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -1161,7 +1161,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -1184,13 +1184,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -1213,13 +1213,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -1245,7 +1245,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Consumer Consumer.andThen(Consumer after)
             {
-                return Consumer.__n371e0bbe69d3da72c8a9571a((Consumer)(object)this, after);
+                return Consumer.andThen(this, after);
             }
         }
 
@@ -1269,13 +1269,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
@@ -1304,13 +1304,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             Function Function.compose(Function before)
             {
-                return Function.__n67dba47f1395bfb0dcac5b18((Function)(object)this, before);
+                return Function.compose(this, before);
             }
 
             [HideFromJava]
             Function Function.andThen(Function after)
             {
-                return Function.__n371e0bbe69d3da72c8a9571a((Function)(object)this, after);
+                return Function.andThen(this, after);
             }
         }
 
