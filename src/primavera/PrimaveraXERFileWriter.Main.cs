@@ -44,22 +44,22 @@ namespace net.sf.mpxj.primavera
             writeLine("ERMHDR\t19.12\t" + LocalDate.now() + "\tProject\tadmin\tadmin\tdbxDatabaseNoName\tProject Management\tUSD");
 
             writeTable("PROJECT", PROJECT_COLUMNS);
-            Stream.of(row(PROJECT_COLUMNS, m_projectID, properties.Name)).forEach(new api(this));
+            Stream.of(row(PROJECT_COLUMNS, m_projectID, properties.Name)).forEach(new ProjectWriter(this));
 
             writeTable("PCATTYPE", PCATTYPE_COLUMNS);
-            projectFile.ProjectCodes.stream().sorted(Comparator.comparing(new apn())).forEach(new apo(this));
+            projectFile.ProjectCodes.stream().sorted(Comparator.comparing(new ProjectCodeUniqueID())).forEach(new ProjectCodeWriter(this));
 
             writeTable("PCATVAL", PCATVAL_COLUMNS);
-            projectFile.ProjectCodes.stream().flatMap(new app()).sorted(Comparator.comparing(new aps()).thenComparing(new apq())).forEach(new apr(this));
+            projectFile.ProjectCodes.stream().flatMap(new ProjectCodeValues()).sorted(Comparator.comparing(new ProjectCodeValueParentUniqueID()).thenComparing(new ProjectCodeValueUniqueID())).forEach(new ProjectCodeValueWriter(this));
 
             writeTable("PROJPCAT", PROJPCAT_COLUMNS);
-            properties.ProjectCodeValues.values().stream().map(new apt(this, m_projectID)).forEach(new apu(this));
+            properties.ProjectCodeValues.values().stream().map(new ProjectCodeAssignmentRow(this, m_projectID)).forEach(new ProjectCodeAssignmentWriter(this));
 
             writeTable("MEMOTYPE", MEMOTYPE_COLUMNS);
-            projectFile.NotesTopics.stream().sorted(Comparator.comparing(new apg())).forEach(new aph(this));
+            projectFile.NotesTopics.stream().sorted(Comparator.comparing(new NotesTopicUniqueID())).forEach(new NotesTopicWriter(this));
 
             writeTable("RSRC", RSRC_COLUMNS);
-            projectFile.Resources.stream().map(new apk(this)).forEach(new apl(this));
+            projectFile.Resources.stream().map(new ResourceRow(this)).forEach(new ResourceWriter(this));
 
             writeTable("TASK", TASK_COLUMNS);
             List taskRows = new ArrayList();
@@ -67,28 +67,28 @@ namespace net.sf.mpxj.primavera
             {
                 taskRows.add(row(TASK_COLUMNS, task.UniqueID, m_projectID, task.Name));
             }
-            taskRows.forEach(new apj(this));
+            taskRows.forEach(new TaskWriter(this));
 
             writeTable("ACTVTYPE", ACTVTYPE_COLUMNS);
-            projectFile.ActivityCodes.stream().sorted(Comparator.comparing(new aof())).forEach(new aog(this));
+            projectFile.ActivityCodes.stream().sorted(Comparator.comparing(new ActivityCodeUniqueID())).forEach(new ActivityCodeWriter(this));
 
             writeTable("ACTVCODE", ACTVCODE_COLUMNS);
-            projectFile.ActivityCodes.stream().map(new aoh()).flatMap(new apv()).sorted(Comparator.comparing(new aoi())).forEach(new aoj(this));
+            projectFile.ActivityCodes.stream().map(new ActivityCodeValueList()).flatMap(new ListStream()).sorted(Comparator.comparing(new ActivityCodeValueUniqueID())).forEach(new ActivityCodeValueWriter(this));
 
             writeTable("TASKACTV", TASKACTV_COLUMNS);
-            ((Map)projectFile.Tasks.stream().collect(Collectors.toMap(new aok(), new aol(), new aom(), new aon()))).forEach(new aoo(this));
+            ((Map)projectFile.Tasks.stream().collect(Collectors.toMap(new TaskKey(), new TaskActivityCodeValues(), new KeepFirst(), new TreeMapSupplier()))).forEach(new ActivityCodeAssignmentsWriter(this));
 
             writeTable("UDFTYPE", UDFTYPE_COLUMNS);
-            projectFile.UserDefinedFields.stream().map(new aoq(this)).sorted(Comparator.comparing(new aor())).forEach(new aos(this));
+            projectFile.UserDefinedFields.stream().map(new WithTableName(this)).sorted(Comparator.comparing(new FieldUniqueID())).forEach(new UserDefinedFieldWriter(this));
 
             writeTable("UDFVALUE", UDFVALUE_COLUMNS);
             List fields = projectFile.UserDefinedFields;
-            Stream rows = Stream.concat(projectFile.Tasks.stream().flatMap(new aox(this, (Set)fields.stream().filter(new aow()).collect(Collectors.toSet()), m_projectID)),
-                projectFile.Tasks.stream().flatMap(new aoz(this, (Set)fields.stream().filter(new aoy()).collect(Collectors.toSet()), m_projectID)));
-            rows = Stream.concat(rows, projectFile.Resources.stream().flatMap(new apb(this, (Set)fields.stream().filter(new apa()).collect(Collectors.toSet()))));
-            rows = Stream.concat(rows, projectFile.ResourceAssignments.stream().flatMap(new apd(this, (Set)fields.stream().filter(new apc()).collect(Collectors.toSet()), m_projectID)));
-            rows = Stream.concat(rows, fields.stream().filter(new ape()).map(new apf(this, m_projectID, m_projectID, properties)));
-            rows.filter(((Predicate)new aot()).negate()).sorted(new aou()).forEach(new aov(this));
+            Stream rows = Stream.concat(projectFile.Tasks.stream().flatMap(new TaskValues(this, (Set)fields.stream().filter(new IsTaskField()).collect(Collectors.toSet()), m_projectID)),
+                projectFile.Tasks.stream().flatMap(new SummaryTaskValues(this, (Set)fields.stream().filter(new IsWbsField()).collect(Collectors.toSet()), m_projectID)));
+            rows = Stream.concat(rows, projectFile.Resources.stream().flatMap(new ResourceValues(this, (Set)fields.stream().filter(new IsResourceField()).collect(Collectors.toSet()))));
+            rows = Stream.concat(rows, projectFile.ResourceAssignments.stream().flatMap(new AssignmentValues(this, (Set)fields.stream().filter(new IsAssignmentField()).collect(Collectors.toSet()), m_projectID)));
+            rows = Stream.concat(rows, fields.stream().filter(new IsProjectField()).map(new UserDefinedValueRow(this, m_projectID, m_projectID, properties)));
+            rows.filter(((Predicate)new IsNull()).negate()).sorted(new UserDefinedValueComparator()).forEach(new UserDefinedValueWriter(this));
 
             writeLine("%E");
             stream.flush();
@@ -107,7 +107,7 @@ namespace net.sf.mpxj.primavera
 
         private void writeRow(Map row)
         {
-            writeLine("%R\t" + row.entrySet().stream().map(new apm()).collect(Collectors.joining("\t")));
+            writeLine("%R\t" + row.entrySet().stream().map(new ValueFormatter()).collect(Collectors.joining("\t")));
         }
 
         /// <summary>A row: each column name mapped to its value, in the order of the columns.</summary>
@@ -121,37 +121,37 @@ namespace net.sf.mpxj.primavera
             return result;
         }
 
-        private void hyp(ActivityCode code)
+        private void writeActivityCode(ActivityCode code)
         {
             writeRow(row(ACTVTYPE_COLUMNS, code.UniqueID, code.Sequence, code.Name));
         }
 
-        private void hyq(ActivityCodeValue value)
+        private void writeActivityCodeValue(ActivityCodeValue value)
         {
             writeRow(row(ACTVCODE_COLUMNS, value.UniqueID, value.ParentCodeUniqueID, value.Sequence, value.Name, value.Description));
         }
 
-        private static Task hyr(Task task)
+        private static Task taskKey(Task task)
         {
             return task;
         }
 
-        private static Map hys(Map first, Map second)
+        private static Map keepFirst(Map first, Map second)
         {
             return first;
         }
 
         private void writeActivityCodeAssignments(Task task, Map values)
         {
-            values.values().forEach(new aop(this, task));
+            values.values().forEach(new ActivityCodeAssignmentWriter(this, task));
         }
 
-        private void hyt(Task task, ActivityCodeValue value)
+        private void writeActivityCodeAssignment(Task task, ActivityCodeValue value)
         {
             writeRow(row(TASKACTV_COLUMNS, task.UniqueID, value.ParentCodeUniqueID, value.UniqueID, m_projectID));
         }
 
-        private Pair hyu(FieldType field)
+        private Pair withTableName(FieldType field)
         {
             return new Pair(field, field.FieldTypeClass switch
             {
@@ -163,12 +163,12 @@ namespace net.sf.mpxj.primavera
             });
         }
 
-        private static Integer hyv(Pair pair)
+        private static Integer fieldUniqueID(Pair pair)
         {
             return ((FieldType)pair.First).UniqueID;
         }
 
-        private void hyw(Pair pair)
+        private void writeUserDefinedField(Pair pair)
         {
             FieldType field = (FieldType)pair.First;
             string dataType = field.DataType switch
@@ -181,64 +181,64 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>Orders UDFVALUE rows by field, then by the entity that holds the value.</summary>
-        private static int hyx(Map first, Map second)
+        private static int compareUserDefinedValues(Map first, Map second)
         {
             int result = ((Integer)first.get("udf_type_id")).compareTo(second.get("udf_type_id"));
             return result != 0 ? result : ((Integer)first.get("fk_id")).compareTo(second.get("fk_id"));
         }
 
-        private void hyy(Map row)
+        private void writeUserDefinedValue(Map row)
         {
             writeRow(row);
         }
 
-        private static bool hyz(FieldType field)
+        private static bool isTaskField(FieldType field)
         {
             return field.FieldTypeClass == FieldTypeClass.TASK;
         }
 
-        private Stream hza(Set fields, Integer projectID, Task task)
+        private Stream taskValues(Set fields, Integer projectID, Task task)
         {
-            return task.Summary ? Stream.empty() : fields.stream().map(new apf(this, task.UniqueID, projectID, task));
+            return task.Summary ? Stream.empty() : fields.stream().map(new UserDefinedValueRow(this, task.UniqueID, projectID, task));
         }
 
-        private static bool hzb(FieldType field)
+        private static bool isWbsField(FieldType field)
         {
             return field.FieldTypeClass == FieldTypeClass.WBS;
         }
 
-        private Stream hzc(Set fields, Integer projectID, Task task)
+        private Stream summaryTaskValues(Set fields, Integer projectID, Task task)
         {
-            return task.Summary ? fields.stream().map(new apf(this, task.UniqueID, projectID, task)) : Stream.empty();
+            return task.Summary ? fields.stream().map(new UserDefinedValueRow(this, task.UniqueID, projectID, task)) : Stream.empty();
         }
 
-        private static bool hzd(FieldType field)
+        private static bool isResourceField(FieldType field)
         {
             return field.FieldTypeClass == FieldTypeClass.RESOURCE;
         }
 
-        private Stream hze(Set fields, Resource resource)
+        private Stream resourceValues(Set fields, Resource resource)
         {
-            return fields.stream().map(new apf(this, resource.UniqueID, null, resource));
+            return fields.stream().map(new UserDefinedValueRow(this, resource.UniqueID, null, resource));
         }
 
-        private static bool hzf(FieldType field)
+        private static bool isAssignmentField(FieldType field)
         {
             return field.FieldTypeClass == FieldTypeClass.ASSIGNMENT;
         }
 
-        private Stream hzg(Set fields, Integer projectID, ResourceAssignment assignment)
+        private Stream assignmentValues(Set fields, Integer projectID, ResourceAssignment assignment)
         {
-            return fields.stream().map(new apf(this, assignment.UniqueID, projectID, assignment));
+            return fields.stream().map(new UserDefinedValueRow(this, assignment.UniqueID, projectID, assignment));
         }
 
-        private static bool hzh(FieldType field)
+        private static bool isProjectField(FieldType field)
         {
             return field.FieldTypeClass == FieldTypeClass.PROJECT;
         }
 
         /// <summary>The UDFVALUE row for one field of one entity, or null where it holds no value.</summary>
-        private Map hzi(Integer foreignID, Integer projectID, FieldContainer container, FieldType field)
+        private Map userDefinedValueRow(Integer foreignID, Integer projectID, FieldContainer container, FieldType field)
         {
             object value = container.get(field);
             if (value == null)
@@ -249,27 +249,27 @@ namespace net.sf.mpxj.primavera
             return row(UDFVALUE_COLUMNS, field.UniqueID, foreignID, projectID, type == DataType.DATE ? value : null, type == DataType.NUMERIC ? value : null, type == DataType.STRING ? value : null);
         }
 
-        private void hzj(NotesTopic topic)
+        private void writeNotesTopic(NotesTopic topic)
         {
             writeRow(row(MEMOTYPE_COLUMNS, topic.UniqueID, topic.Sequence, topic.Name));
         }
 
-        private void hzk(Map row)
+        private void writeProject(Map row)
         {
             writeRow(row);
         }
 
-        private void hzl(Map row)
+        private void writeTask(Map row)
         {
             writeRow(row);
         }
 
-        private Map hzm(Resource resource)
+        private Map resourceRow(Resource resource)
         {
             return row(RSRC_COLUMNS, resource.UniqueID, resource.Name);
         }
 
-        private void hzn(Map row)
+        private void writeResource(Map row)
         {
             writeRow(row);
         }
@@ -278,7 +278,7 @@ namespace net.sf.mpxj.primavera
         /// The text written for a value: empty for null, a number as a plain decimal with no
         /// exponent, a date as yyyy-MM-dd HH:mm, and anything else as its text.
         /// </summary>
-        private static string hzo(Map.Entry entry)
+        private static string formatValue(Map.Entry entry)
         {
             object value = entry.getValue();
             if (value == null)
@@ -292,55 +292,38 @@ namespace net.sf.mpxj.primavera
             return value is LocalDateTime ? DATE_FORMAT.format(value) : value.ToString();
         }
 
-        private void hzp(ProjectCode code)
+        private void writeProjectCode(ProjectCode code)
         {
             writeRow(row(PCATTYPE_COLUMNS, code.UniqueID, code.Sequence, code.Name));
         }
 
-        private static Stream hzq(ProjectCode code)
+        private static Stream projectCodeValues(ProjectCode code)
         {
             return code.Values.stream();
         }
 
-        private void hzr(ProjectCodeValue value)
+        private void writeProjectCodeValue(ProjectCodeValue value)
         {
             writeRow(row(PCATVAL_COLUMNS, value.UniqueID, value.ParentCodeUniqueID, value.Sequence, value.Name, value.Description));
         }
 
-        private Map hzs(Integer projectID, ProjectCodeValue value)
+        private Map projectCodeAssignmentRow(Integer projectID, ProjectCodeValue value)
         {
             return row(PROJPCAT_COLUMNS, projectID, value.ParentCodeUniqueID, value.UniqueID);
         }
 
-        private void hzt(Map row)
+        private void writeProjectCodeAssignment(Map row)
         {
             writeRow(row);
-        }
-
-        [Implements(new[] { "java.util.function.Function" })]
-        private sealed partial class aof
-        {
-            internal aof()
-            {
-            }
-        }
-
-        private sealed partial class apu
-        {
-            [HideFromJava]
-            Consumer Consumer.andThen(Consumer after)
-            {
-                return Consumer.andThen(this, after);
-            }
         }
 
         /// <summary>
         /// Maps a list to a Stream of its elements, to flatten the lists of values.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apv : Function
+        private sealed class ListStream : Function
         {
-            internal apv()
+            internal ListStream()
             {
             }
 

@@ -12,8 +12,13 @@ namespace net.sf.mpxj.primavera
 {
     public partial class PrimaveraXERFileWriter : AbstractProjectWriter
     {
-        private sealed partial class aof : Function
+        [Implements(new[] { "java.util.function.Function" })]
+        private sealed class ActivityCodeUniqueID : Function
         {
+            internal ActivityCodeUniqueID()
+            {
+            }
+
             /// <summary>
             /// Maps an ActivityCode to its UniqueID. HideFromJava keeps these members out of the
             /// Java-side view, and calls still arrive through the Function interface.
@@ -44,17 +49,17 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Hands each ActivityCode to hyp on the owning writer. It keeps no state besides the
-        /// writer, so one instance can serve a whole sequence of codes.
+        /// Hands each ActivityCode to writeActivityCode on the owning writer. It keeps no state
+        /// besides the writer, so one instance can serve a whole sequence of codes.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class aog : Consumer
+        private sealed class ActivityCodeWriter : Consumer
         {
             // Set once in the constructor, so this callback writes only through the instance that
             // created it.
             private PrimaveraXERFileWriter writer;
 
-            internal aog(PrimaveraXERFileWriter owner)
+            internal ActivityCodeWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -62,8 +67,8 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                // A wrong element type fails at this cast before hyp runs.
-                writer.hyp((ActivityCode)value);
+                // A wrong element type fails at this cast before writeActivityCode runs.
+                writer.writeActivityCode((ActivityCode)value);
             }
 
             [HideFromJava]
@@ -77,9 +82,9 @@ namespace net.sf.mpxj.primavera
         /// Stateless mapping from an ActivityCode to its Values.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aoh : Function
+        private sealed class ActivityCodeValueList : Function
         {
-            internal aoh()
+            internal ActivityCodeValueList()
             {
             }
 
@@ -106,9 +111,9 @@ namespace net.sf.mpxj.primavera
         /// Stateless key extractor from an ActivityCodeValue to its UniqueID, returned as stored.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aoi : Function
+        private sealed class ActivityCodeValueUniqueID : Function
         {
-            internal aoi()
+            internal ActivityCodeValueUniqueID()
             {
             }
 
@@ -132,14 +137,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each ActivityCodeValue to hyq on the owning writer.
+        /// Consumer passing each ActivityCodeValue to writeActivityCodeValue on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class aoj : Consumer
+        private sealed class ActivityCodeValueWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal aoj(PrimaveraXERFileWriter owner)
+            internal ActivityCodeValueWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -147,7 +152,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hyq((ActivityCodeValue)value);
+                writer.writeActivityCodeValue((ActivityCodeValue)value);
             }
 
             [HideFromJava]
@@ -158,20 +163,20 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Calls hyr without a writer instance, so hyr is a static member and this mapper carries
-        /// no state.
+        /// Calls taskKey without a writer instance, so taskKey is a static member and this mapper
+        /// carries no state.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aok : Function
+        private sealed class TaskKey : Function
         {
-            internal aok()
+            internal TaskKey()
             {
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return hyr((Task)value);
+                return taskKey((Task)value);
             }
 
             [HideFromJava]
@@ -191,9 +196,9 @@ namespace net.sf.mpxj.primavera
         /// Maps a Task to its ActivityCodeValues.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aol : Function
+        private sealed class TaskActivityCodeValues : Function
         {
-            internal aol()
+            internal TaskActivityCodeValues()
             {
             }
 
@@ -217,21 +222,21 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Combines two Maps through the static hys.
+        /// Combines two Maps through the static keepFirst.
         /// </summary>
         [Implements(new[] { "java.util.function.BinaryOperator" })]
-        private sealed class aom : BinaryOperator
+        private sealed class KeepFirst : BinaryOperator
         {
-            internal aom()
+            internal KeepFirst()
             {
             }
 
             [HideFromJava]
             public object apply(object first, object second)
             {
-                // The two maps reach hys in the order they were given, so any precedence hys gives
-                // one over the other is kept.
-                return hys((Map)first, (Map)second);
+                // The two maps reach keepFirst in the order they were given, so the precedence
+                // keepFirst gives one over the other is kept.
+                return keepFirst((Map)first, (Map)second);
             }
 
             [HideFromJava]
@@ -245,9 +250,9 @@ namespace net.sf.mpxj.primavera
         /// Returns a new empty TreeMap on every call, so no two collections ever share one map.
         /// </summary>
         [Implements(new[] { "java.util.function.Supplier" })]
-        private sealed class aon : Supplier
+        private sealed class TreeMapSupplier : Supplier
         {
-            internal aon()
+            internal TreeMapSupplier()
             {
             }
 
@@ -265,11 +270,11 @@ namespace net.sf.mpxj.primavera
         /// Writes the values collected for one task through writeActivityCodeAssignments.
         /// </summary>
         [Implements(new[] { "java.util.function.BiConsumer" })]
-        private sealed class aoo : BiConsumer
+        private sealed class ActivityCodeAssignmentsWriter : BiConsumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal aoo(PrimaveraXERFileWriter owner)
+            internal ActivityCodeAssignmentsWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -290,17 +295,17 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to one Task: every value it receives is passed to hyt together with that same
-        /// task.
+        /// Bound to one Task: every value it receives is passed to writeActivityCodeAssignment
+        /// together with that same task.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class aop : Consumer
+        private sealed class ActivityCodeAssignmentWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
             private Task task;
 
-            internal aop(PrimaveraXERFileWriter owner, Task owningTask)
+            internal ActivityCodeAssignmentWriter(PrimaveraXERFileWriter owner, Task owningTask)
             {
                 writer = owner;
                 // The task is fixed for the life of the callback, so values for a different task
@@ -311,7 +316,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hyt(task, (ActivityCodeValue)value);
+                writer.writeActivityCodeAssignment(task, (ActivityCodeValue)value);
             }
 
             [HideFromJava]
@@ -322,15 +327,15 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Maps a FieldType through hyu on the owning writer, so unlike the static mappers here it
-        /// needs a writer.
+        /// Maps a FieldType through withTableName on the owning writer, so unlike the static
+        /// mappers here it needs a writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aoq : Function
+        private sealed class WithTableName : Function
         {
             private PrimaveraXERFileWriter writer;
 
-            internal aoq(PrimaveraXERFileWriter owner)
+            internal WithTableName(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -338,7 +343,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hyu((FieldType)value);
+                return writer.withTableName((FieldType)value);
             }
 
             [HideFromJava]
@@ -355,19 +360,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Maps a Pair through the static hyv.
+        /// Maps a Pair through the static fieldUniqueID.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aor : Function
+        private sealed class FieldUniqueID : Function
         {
-            internal aor()
+            internal FieldUniqueID()
             {
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return hyv((Pair)value);
+                return fieldUniqueID((Pair)value);
             }
 
             [HideFromJava]
@@ -384,14 +389,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each Pair to hyw on the owning writer.
+        /// Consumer passing each Pair to writeUserDefinedField on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class aos : Consumer
+        private sealed class UserDefinedFieldWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal aos(PrimaveraXERFileWriter owner)
+            internal UserDefinedFieldWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -399,7 +404,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hyw((Pair)value);
+                writer.writeUserDefinedField((Pair)value);
             }
 
             [HideFromJava]
@@ -413,9 +418,9 @@ namespace net.sf.mpxj.primavera
         /// Predicate that tests true only for null entries.
         /// </summary>
         [Implements(new[] { "java.util.function.Predicate" })]
-        private sealed class aot : Predicate
+        private sealed class IsNull : Predicate
         {
-            internal aot()
+            internal IsNull()
             {
             }
 
@@ -447,12 +452,12 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Comparator over two Maps that delegates to the static hyx.
+        /// Comparator over two Maps that delegates to the static compareUserDefinedValues.
         /// </summary>
         [Implements(new[] { "java.util.Comparator" })]
-        private sealed class aou : Comparator
+        private sealed class UserDefinedValueComparator : Comparator
         {
-            internal aou()
+            internal UserDefinedValueComparator()
             {
             }
 
@@ -461,14 +466,14 @@ namespace net.sf.mpxj.primavera
             {
                 // Only the sign of the result decides the order. For example, -3 places first
                 // before second, and 0 leaves the tie to any later comparator.
-                return hyx((Map)first, (Map)second);
+                return compareUserDefinedValues((Map)first, (Map)second);
             }
 
             [HideFromJava]
             Comparator Comparator.thenComparing(Comparator other)
             {
-                // The thenComparing variants consult their extra key only when hyx returns zero
-                // for the pair.
+                // The thenComparing variants consult their extra key only when
+                // compareUserDefinedValues returns zero for the pair.
                 return Comparator.thenComparing(this, other);
             }
 
@@ -518,14 +523,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each Map to hyy on the owning writer.
+        /// Consumer passing each Map to writeUserDefinedValue on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class aov : Consumer
+        private sealed class UserDefinedValueWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal aov(PrimaveraXERFileWriter owner)
+            internal UserDefinedValueWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -533,7 +538,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hyy((Map)value);
+                writer.writeUserDefinedValue((Map)value);
             }
 
             [HideFromJava]
@@ -544,19 +549,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Predicate over FieldType that delegates to the static hyz.
+        /// Predicate over FieldType that delegates to the static isTaskField.
         /// </summary>
         [Implements(new[] { "java.util.function.Predicate" })]
-        private sealed class aow : Predicate
+        private sealed class IsTaskField : Predicate
         {
-            internal aow()
+            internal IsTaskField()
             {
             }
 
             [HideFromJava]
             public bool test(object value)
             {
-                return hyz((FieldType)value);
+                return isTaskField((FieldType)value);
             }
 
             [HideFromJava]
@@ -579,18 +584,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to a field set and an id, and applies hza to each Task with both of them.
+        /// Bound to a field set and a project id, and applies taskValues to each Task with both
+        /// of them.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aox : Function
+        private sealed class TaskValues : Function
         {
             private PrimaveraXERFileWriter writer;
 
             private Set fields;
 
-            private Integer id;
+            private Integer projectID;
 
-            internal aox(PrimaveraXERFileWriter owner, Set fieldSet, Integer idValue)
+            internal TaskValues(PrimaveraXERFileWriter owner, Set fieldSet, Integer projectIDValue)
             {
                 writer = owner;
                 // The set reference is stored as given. Changes the caller makes to it later are
@@ -598,13 +604,13 @@ namespace net.sf.mpxj.primavera
                 fields = fieldSet;
                 // The id is captured once, so every Task mapped by this instance is paired with
                 // the same id.
-                id = idValue;
+                projectID = projectIDValue;
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hza(fields, id, (Task)value);
+                return writer.taskValues(fields, projectID, (Task)value);
             }
 
             [HideFromJava]
@@ -621,19 +627,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Predicate over FieldType that delegates to the static hzb.
+        /// Predicate over FieldType that delegates to the static isWbsField.
         /// </summary>
         [Implements(new[] { "java.util.function.Predicate" })]
-        private sealed class aoy : Predicate
+        private sealed class IsWbsField : Predicate
         {
-            internal aoy()
+            internal IsWbsField()
             {
             }
 
             [HideFromJava]
             public bool test(object value)
             {
-                return hzb((FieldType)value);
+                return isWbsField((FieldType)value);
             }
 
             [HideFromJava]
@@ -656,28 +662,29 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to a field set and an id, and applies hzc to each Task with both of them.
+        /// Bound to a field set and a project id, and applies summaryTaskValues to each Task with
+        /// both of them.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aoz : Function
+        private sealed class SummaryTaskValues : Function
         {
             private PrimaveraXERFileWriter writer;
 
             private Set fields;
 
-            private Integer id;
+            private Integer projectID;
 
-            internal aoz(PrimaveraXERFileWriter owner, Set fieldSet, Integer idValue)
+            internal SummaryTaskValues(PrimaveraXERFileWriter owner, Set fieldSet, Integer projectIDValue)
             {
                 writer = owner;
                 fields = fieldSet;
-                id = idValue;
+                projectID = projectIDValue;
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hzc(fields, id, (Task)value);
+                return writer.summaryTaskValues(fields, projectID, (Task)value);
             }
 
             [HideFromJava]
@@ -694,19 +701,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Predicate over FieldType that delegates to the static hzd.
+        /// Predicate over FieldType that delegates to the static isResourceField.
         /// </summary>
         [Implements(new[] { "java.util.function.Predicate" })]
-        private sealed class apa : Predicate
+        private sealed class IsResourceField : Predicate
         {
-            internal apa()
+            internal IsResourceField()
             {
             }
 
             [HideFromJava]
             public bool test(object value)
             {
-                return hzd((FieldType)value);
+                return isResourceField((FieldType)value);
             }
 
             [HideFromJava]
@@ -729,16 +736,17 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to a field set only, and applies hze to each Resource. No id is captured here.
+        /// Bound to a field set only, and applies resourceValues to each Resource. No project id is
+        /// captured here.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apb : Function
+        private sealed class ResourceValues : Function
         {
             private PrimaveraXERFileWriter writer;
 
             private Set fields;
 
-            internal apb(PrimaveraXERFileWriter owner, Set fieldSet)
+            internal ResourceValues(PrimaveraXERFileWriter owner, Set fieldSet)
             {
                 writer = owner;
                 fields = fieldSet;
@@ -747,7 +755,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hze(fields, (Resource)value);
+                return writer.resourceValues(fields, (Resource)value);
             }
 
             [HideFromJava]
@@ -764,19 +772,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Predicate over FieldType that delegates to the static hzf.
+        /// Predicate over FieldType that delegates to the static isAssignmentField.
         /// </summary>
         [Implements(new[] { "java.util.function.Predicate" })]
-        private sealed class apc : Predicate
+        private sealed class IsAssignmentField : Predicate
         {
-            internal apc()
+            internal IsAssignmentField()
             {
             }
 
             [HideFromJava]
             public bool test(object value)
             {
-                return hzf((FieldType)value);
+                return isAssignmentField((FieldType)value);
             }
 
             [HideFromJava]
@@ -799,29 +807,29 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to a field set and an id, and applies hzg to each ResourceAssignment with both of
-        /// them.
+        /// Bound to a field set and a project id, and applies assignmentValues to each
+        /// ResourceAssignment with both of them.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apd : Function
+        private sealed class AssignmentValues : Function
         {
             private PrimaveraXERFileWriter writer;
 
             private Set fields;
 
-            private Integer id;
+            private Integer projectID;
 
-            internal apd(PrimaveraXERFileWriter owner, Set fieldSet, Integer idValue)
+            internal AssignmentValues(PrimaveraXERFileWriter owner, Set fieldSet, Integer projectIDValue)
             {
                 writer = owner;
                 fields = fieldSet;
-                id = idValue;
+                projectID = projectIDValue;
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hzg(fields, id, (ResourceAssignment)value);
+                return writer.assignmentValues(fields, projectID, (ResourceAssignment)value);
             }
 
             [HideFromJava]
@@ -838,19 +846,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Predicate over FieldType that delegates to the static hzh.
+        /// Predicate over FieldType that delegates to the static isProjectField.
         /// </summary>
         [Implements(new[] { "java.util.function.Predicate" })]
-        private sealed class ape : Predicate
+        private sealed class IsProjectField : Predicate
         {
-            internal ape()
+            internal IsProjectField()
             {
             }
 
             [HideFromJava]
             public bool test(object value)
             {
-                return hzh((FieldType)value);
+                return isProjectField((FieldType)value);
             }
 
             [HideFromJava]
@@ -873,25 +881,25 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to two ids and a FieldContainer. Each FieldType it receives is passed to hzi along
-        /// with all three.
+        /// Bound to two ids and a FieldContainer. Each FieldType it receives is passed to
+        /// userDefinedValueRow along with all three.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apf : Function
+        private sealed class UserDefinedValueRow : Function
         {
             private PrimaveraXERFileWriter writer;
 
-            private Integer firstId;
+            private Integer foreignID;
 
-            private Integer secondId;
+            private Integer projectID;
 
             private FieldContainer container;
 
-            internal apf(PrimaveraXERFileWriter owner, Integer firstIdValue, Integer secondIdValue, FieldContainer fieldContainer)
+            internal UserDefinedValueRow(PrimaveraXERFileWriter owner, Integer foreignIDValue, Integer projectIDValue, FieldContainer fieldContainer)
             {
                 writer = owner;
-                firstId = firstIdValue;
-                secondId = secondIdValue;
+                foreignID = foreignIDValue;
+                projectID = projectIDValue;
                 // All three values are fixed for the instance's lifetime, so a different container
                 // or id pair needs a new instance.
                 container = fieldContainer;
@@ -900,7 +908,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hzi(firstId, secondId, container, (FieldType)value);
+                return writer.userDefinedValueRow(foreignID, projectID, container, (FieldType)value);
             }
 
             [HideFromJava]
@@ -920,9 +928,9 @@ namespace net.sf.mpxj.primavera
         /// Key extractor from a NotesTopic to its UniqueID, returned as stored.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apg : Function
+        private sealed class NotesTopicUniqueID : Function
         {
-            internal apg()
+            internal NotesTopicUniqueID()
             {
             }
 
@@ -946,14 +954,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each NotesTopic to hzj on the owning writer.
+        /// Consumer passing each NotesTopic to writeNotesTopic on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class aph : Consumer
+        private sealed class NotesTopicWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal aph(PrimaveraXERFileWriter owner)
+            internal NotesTopicWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -961,7 +969,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzj((NotesTopic)value);
+                writer.writeNotesTopic((NotesTopic)value);
             }
 
             [HideFromJava]
@@ -972,14 +980,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each Map to hzk on the owning writer.
+        /// Consumer passing each Map to writeProject on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class api : Consumer
+        private sealed class ProjectWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal api(PrimaveraXERFileWriter owner)
+            internal ProjectWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -987,7 +995,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzk((Map)value);
+                writer.writeProject((Map)value);
             }
 
             [HideFromJava]
@@ -998,14 +1006,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each Map to hzl on the owning writer.
+        /// Consumer passing each Map to writeTask on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class apj : Consumer
+        private sealed class TaskWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal apj(PrimaveraXERFileWriter owner)
+            internal TaskWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -1013,7 +1021,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzl((Map)value);
+                writer.writeTask((Map)value);
             }
 
             [HideFromJava]
@@ -1024,14 +1032,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Maps a Resource through hzm on the owning writer.
+        /// Maps a Resource through resourceRow on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apk : Function
+        private sealed class ResourceRow : Function
         {
             private PrimaveraXERFileWriter writer;
 
-            internal apk(PrimaveraXERFileWriter owner)
+            internal ResourceRow(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -1039,7 +1047,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hzm((Resource)value);
+                return writer.resourceRow((Resource)value);
             }
 
             [HideFromJava]
@@ -1056,14 +1064,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each Map to hzn on the owning writer.
+        /// Consumer passing each Map to writeResource on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class apl : Consumer
+        private sealed class ResourceWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal apl(PrimaveraXERFileWriter owner)
+            internal ResourceWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -1071,7 +1079,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzn((Map)value);
+                writer.writeResource((Map)value);
             }
 
             [HideFromJava]
@@ -1082,19 +1090,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Maps a Map.Entry through the static hzo.
+        /// Maps a Map.Entry through the static formatValue.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apm : Function
+        private sealed class ValueFormatter : Function
         {
-            internal apm()
+            internal ValueFormatter()
             {
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return hzo((java.util.Map.Entry)value);
+                return formatValue((java.util.Map.Entry)value);
             }
 
             [HideFromJava]
@@ -1114,9 +1122,9 @@ namespace net.sf.mpxj.primavera
         /// Key extractor from a ProjectCode to its UniqueID, returned as stored.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apn : Function
+        private sealed class ProjectCodeUniqueID : Function
         {
-            internal apn()
+            internal ProjectCodeUniqueID()
             {
             }
 
@@ -1140,14 +1148,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each ProjectCode to hzp on the owning writer.
+        /// Consumer passing each ProjectCode to writeProjectCode on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class apo : Consumer
+        private sealed class ProjectCodeWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal apo(PrimaveraXERFileWriter owner)
+            internal ProjectCodeWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -1155,7 +1163,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzp((ProjectCode)value);
+                writer.writeProjectCode((ProjectCode)value);
             }
 
             [HideFromJava]
@@ -1166,19 +1174,19 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Maps a ProjectCode through the static hzq.
+        /// Maps a ProjectCode through the static projectCodeValues.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class app : Function
+        private sealed class ProjectCodeValues : Function
         {
-            internal app()
+            internal ProjectCodeValues()
             {
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return hzq((ProjectCode)value);
+                return projectCodeValues((ProjectCode)value);
             }
 
             [HideFromJava]
@@ -1198,9 +1206,9 @@ namespace net.sf.mpxj.primavera
         /// Key extractor from a ProjectCodeValue to its UniqueID, returned as stored.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apq : Function
+        private sealed class ProjectCodeValueUniqueID : Function
         {
-            internal apq()
+            internal ProjectCodeValueUniqueID()
             {
             }
 
@@ -1224,14 +1232,14 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Consumer passing each ProjectCodeValue to hzr on the owning writer.
+        /// Consumer passing each ProjectCodeValue to writeProjectCodeValue on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class apr : Consumer
+        private sealed class ProjectCodeValueWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal apr(PrimaveraXERFileWriter owner)
+            internal ProjectCodeValueWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -1239,7 +1247,7 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzr((ProjectCodeValue)value);
+                writer.writeProjectCodeValue((ProjectCodeValue)value);
             }
 
             [HideFromJava]
@@ -1253,9 +1261,9 @@ namespace net.sf.mpxj.primavera
         /// Extracts the parent code id of a ProjectCodeValue.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class aps : Function
+        private sealed class ProjectCodeValueParentUniqueID : Function
         {
-            internal aps()
+            internal ProjectCodeValueParentUniqueID()
             {
             }
 
@@ -1280,25 +1288,26 @@ namespace net.sf.mpxj.primavera
         }
 
         /// <summary>
-        /// Bound to one id, and applies hzs to each ProjectCodeValue with that id.
+        /// Bound to one project id, and applies projectCodeAssignmentRow to each ProjectCodeValue
+        /// with that id.
         /// </summary>
         [Implements(new[] { "java.util.function.Function" })]
-        private sealed class apt : Function
+        private sealed class ProjectCodeAssignmentRow : Function
         {
             private PrimaveraXERFileWriter writer;
 
-            private Integer id;
+            private Integer projectID;
 
-            internal apt(PrimaveraXERFileWriter owner, Integer idValue)
+            internal ProjectCodeAssignmentRow(PrimaveraXERFileWriter owner, Integer projectIDValue)
             {
                 writer = owner;
-                id = idValue;
+                projectID = projectIDValue;
             }
 
             [HideFromJava]
             public object apply(object value)
             {
-                return writer.hzs(id, (ProjectCodeValue)value);
+                return writer.projectCodeAssignmentRow(projectID, (ProjectCodeValue)value);
             }
 
             [HideFromJava]
@@ -1315,12 +1324,12 @@ namespace net.sf.mpxj.primavera
         }
 
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed partial class apu : Consumer
+        private sealed class ProjectCodeAssignmentWriter : Consumer
         {
-            // Consumer passing each Map to hzt on the owning writer.
+            // Consumer passing each Map to writeProjectCodeAssignment on the owning writer.
             private PrimaveraXERFileWriter writer;
 
-            internal apu(PrimaveraXERFileWriter owner)
+            internal ProjectCodeAssignmentWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
@@ -1328,7 +1337,13 @@ namespace net.sf.mpxj.primavera
             [HideFromJava]
             public void accept(object value)
             {
-                writer.hzt((Map)value);
+                writer.writeProjectCodeAssignment((Map)value);
+            }
+
+            [HideFromJava]
+            Consumer Consumer.andThen(Consumer after)
+            {
+                return Consumer.andThen(this, after);
             }
         }
     }
