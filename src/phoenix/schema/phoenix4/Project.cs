@@ -14,7 +14,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 			{
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-				public partial class ja
+				public partial class Columns
 				{
 					/// <summary>
 					/// Binds straight to the verticalAlign field; the value is kept as raw
@@ -66,7 +66,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 					/// </summary>
 					[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 					[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-					public class jb
+					public class Column
 					{
 						/// <summary>
 						/// HideFromJava keeps these properties out of the Java-facing view of the
@@ -142,7 +142,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                     /// </summary>
                     [LineNumberTable(5422)]
 						[MethodImpl(MethodImplOptions.NoInlining)]
-						public jb()
+						public Column()
 						{
 						}
 					}
@@ -155,11 +155,11 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 				/// </summary>
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="", PropOrder=new string[] { "comparison"})]
-				public class jc
+				public class Comparisons
 				{
-					// This property exposes the single nested jd element.
+					// This property exposes the single nested ComparisonEntry element.
 					[global::IKVM.Attributes.HideFromJava]
-                public virtual jc.jd Comparison
+                public virtual Comparisons.ComparisonEntry Comparison
                 {
                     get
                     {
@@ -175,11 +175,11 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                 // field name. Required=true shapes a generated schema, but unmarshalling does not
                 // enforce it, so this can still be null after a read.
                 [global::jakarta.xml.bind.annotation.XmlElementAttribute(Required=true)]
-                protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.jc.jd comparison;
+                protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.Comparisons.ComparisonEntry comparison;
 
                 [LineNumberTable(5544)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
-					public jc()
+					public Comparisons()
 					{
 					}
 					
@@ -188,7 +188,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 					// null fields are not written.
 					[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 					[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-					public class jd
+					public class ComparisonEntry
 					{
 						/// <summary>
 						/// The attribute text is turned into a UUID by Adapter4, so a value that
@@ -287,7 +287,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 
                     [LineNumberTable(5595)]
 						[MethodImpl(MethodImplOptions.NoInlining)]
-						public jd()
+						public ComparisonEntry()
 						{
 						}
 						
@@ -310,7 +310,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 				/// </summary>
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-				public class je
+				public class Currency
 				{
 					[global::IKVM.Attributes.HideFromJava]
                         public virtual string Symbol
@@ -410,7 +410,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 
                     [LineNumberTable(5732)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
-					public je()
+					public Currency()
 					{
 					}
 				}
@@ -422,7 +422,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 				/// </summary>
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-				public class jf
+				public class DateTimeFormat
 				{
 					[global::IKVM.Attributes.HideFromJava]
                         public virtual string Order
@@ -526,7 +526,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 
                     [LineNumberTable(5895)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
-					public jf()
+					public DateTimeFormat()
 					{
 					}
 				}
@@ -538,11 +538,11 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 				/// </summary>
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="", PropOrder=new string[] { "networkActivity"})]
-				public class jg
+				public class NetworkActivities
 				{
-					// This property exposes the single nested jh element.
+					// This property exposes the single nested NetworkActivityEntry element.
 					[global::IKVM.Attributes.HideFromJava]
-                        public virtual global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.jg.jh NetworkActivity
+                        public virtual global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.NetworkActivities.NetworkActivityEntry NetworkActivity
                     {
                         get
                         {
@@ -557,11 +557,11 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                         // Required=true is not checked on read, so a file without network_activity
                         // gives null here.
                         [global::jakarta.xml.bind.annotation.XmlElementAttribute(Name="network_activity", Required=true)]
-                        protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.jg.jh networkActivity;
+                        protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.NetworkActivities.NetworkActivityEntry networkActivity;
 
                     [LineNumberTable(6094)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
-					public jg()
+					public NetworkActivities()
 					{
 					}
 					
@@ -569,7 +569,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 					// One network diagram entry: a string id and an integer line value.
 					[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 					[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-					public class jh
+					public class NetworkActivityEntry
 					{
 						[global::IKVM.Attributes.HideFromJava]
                         public virtual string Id
@@ -614,7 +614,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 
                         [LineNumberTable(6143)]
 						[MethodImpl(MethodImplOptions.NoInlining)]
-						public jh()
+						public NetworkActivityEntry()
 						{
 						}
 					}
@@ -627,7 +627,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 				/// </summary>
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
-				public class ji
+				public class PrintLayout
 				{
 					/// <summary>
 					/// RangeStart is not compared with RangeFinish here; a start that falls after
@@ -821,7 +821,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                     /// </summary>
                     [LineNumberTable(6233)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
-					public ji()
+					public PrintLayout()
 					{
 					}
 				}
