@@ -44,7 +44,7 @@ namespace net.sf.mpxj.primavera
             writeLine("ERMHDR\t19.12\t" + LocalDate.now() + "\tProject\tadmin\tadmin\tdbxDatabaseNoName\tProject Management\tUSD");
 
             writeTable("PROJECT", PROJECT_COLUMNS);
-            Stream.of(row(PROJECT_COLUMNS, m_projectID, properties.Name)).forEach(new ProjectWriter(this));
+            Stream.of(row(PROJECT_COLUMNS, m_projectID, properties.Name)).forEach(new ProjectRowWriter(this));
 
             writeTable("PCATTYPE", PCATTYPE_COLUMNS);
             projectFile.ProjectCodes.stream().sorted(Comparator.comparing(new ProjectCodeUniqueID())).forEach(new ProjectCodeWriter(this));

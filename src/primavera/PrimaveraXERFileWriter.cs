@@ -983,11 +983,11 @@ namespace net.sf.mpxj.primavera
         /// Consumer passing each Map to writeProject on the owning writer.
         /// </summary>
         [Implements(new[] { "java.util.function.Consumer" })]
-        private sealed class ProjectWriter : Consumer
+        private sealed class ProjectRowWriter : Consumer
         {
             private PrimaveraXERFileWriter writer;
 
-            internal ProjectWriter(PrimaveraXERFileWriter owner)
+            internal ProjectRowWriter(PrimaveraXERFileWriter owner)
             {
                 writer = owner;
             }
