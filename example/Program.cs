@@ -13,7 +13,7 @@ Console.WriteLine($"MSPDI date-time -> \"{new net.sf.mpxj.mspdi.schema.Adapter4(
 object percent = new net.sf.mpxj.mspdi.schema.Adapter28().unmarshal("42.6");
 Console.WriteLine($"MSPDI percent complete 42.6 -> {percent}");
 
-Project.iq.ir.Currency currency = Binder.Bind<Project.iq.ir.Currency>("<currency symbol=\"$\" position=\"0\" digits=\"2\" thousands=\",\" decimal=\".\"/>");
+Project.iq.Settings.Currency currency = Binder.Bind<Project.iq.Settings.Currency>("<currency symbol=\"$\" position=\"0\" digits=\"2\" thousands=\",\" decimal=\".\"/>");
 Console.WriteLine($"Phoenix currency: symbol {currency.Symbol}, position {currency.Position}, digits {currency.Digits}, thousands '{currency.Thousands}', decimal '{currency.Decimal}'");
 
 if (args.Length > 0)

@@ -105,18 +105,18 @@ public class AdapterTests
     [Fact]
     public void PhoenixSettingsBindThroughTheirAdapters()
     {
-        Project.iq.ir.Currency currency = Binder.Bind<Project.iq.ir.Currency>("<currency symbol=\"$\" position=\"1\" digits=\"2\" decimal=\".\"/>");
+        Project.iq.Settings.Currency currency = Binder.Bind<Project.iq.Settings.Currency>("<currency symbol=\"$\" position=\"1\" digits=\"2\" decimal=\".\"/>");
         Assert.Equal("$", currency.Symbol);
         Assert.Equal(Integer.valueOf(1), currency.Position);
         Assert.Equal(Integer.valueOf(2), currency.Digits);
         Assert.Null(currency.Thousands);
 
-        Project.iq.ir.Comparisons.ComparisonEntry comparison = Binder.Bind<Project.iq.ir.Comparisons.ComparisonEntry>("<comparison uuid=\"0f8fad5b-d9cb-469f-a165-70867728950e\" active=\"true\" list_name=\"Baseline\"/>");
+        Project.iq.Settings.Comparisons.ComparisonEntry comparison = Binder.Bind<Project.iq.Settings.Comparisons.ComparisonEntry>("<comparison uuid=\"0f8fad5b-d9cb-469f-a165-70867728950e\" active=\"true\" list_name=\"Baseline\"/>");
         Assert.Equal(UUID.fromString("0f8fad5b-d9cb-469f-a165-70867728950e"), comparison.Uuid);
         Assert.True(comparison.isActive().booleanValue());
         Assert.Equal("Baseline", comparison.ListName);
 
-        Project.iq.ir.Columns columns = Binder.Bind<Project.iq.ir.Columns>("<columns vertical_align=\"top\" horizontal_align=\"left\"/>");
+        Project.iq.Settings.Columns columns = Binder.Bind<Project.iq.Settings.Columns>("<columns vertical_align=\"top\" horizontal_align=\"left\"/>");
         Assert.Equal("top", columns.VerticalAlign);
         Assert.Equal("left", columns.HorizontalAlign);
     }

@@ -10,7 +10,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 	{
 		public partial class iq
 		{
-			public partial class ir
+			public partial class Settings
 			{
 				[global::jakarta.xml.bind.annotation.XmlAccessorTypeAttribute(global::jakarta.xml.bind.annotation.XmlAccessType.FIELD)]
 				[global::jakarta.xml.bind.annotation.XmlTypeAttribute(Name="")]
@@ -175,7 +175,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                 // field name. Required=true shapes a generated schema, but unmarshalling does not
                 // enforce it, so this can still be null after a read.
                 [global::jakarta.xml.bind.annotation.XmlElementAttribute(Required=true)]
-                protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.Comparisons.ComparisonEntry comparison;
+                protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.Settings.Comparisons.ComparisonEntry comparison;
 
                 [LineNumberTable(5544)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
@@ -542,7 +542,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
 				{
 					// This property exposes the single nested NetworkActivityEntry element.
 					[global::IKVM.Attributes.HideFromJava]
-                        public virtual global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.NetworkActivities.NetworkActivityEntry NetworkActivity
+                        public virtual global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.Settings.NetworkActivities.NetworkActivityEntry NetworkActivity
                     {
                         get
                         {
@@ -557,7 +557,7 @@ namespace net.sf.mpxj.phoenix.schema.phoenix4
                         // Required=true is not checked on read, so a file without network_activity
                         // gives null here.
                         [global::jakarta.xml.bind.annotation.XmlElementAttribute(Name="network_activity", Required=true)]
-                        protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.ir.NetworkActivities.NetworkActivityEntry networkActivity;
+                        protected internal global::net.sf.mpxj.phoenix.schema.phoenix4.Project.iq.Settings.NetworkActivities.NetworkActivityEntry networkActivity;
 
                     [LineNumberTable(6094)]
 					[MethodImpl(MethodImplOptions.NoInlining)]
